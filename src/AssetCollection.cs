@@ -2,7 +2,6 @@ using RoR2;
 using BepInEx;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
-using UnityEngine.Assertions;
 using UnityEngine.SceneManagement;
 
 namespace SELVAREN.Utils.Assets;

@@ -1,10 +1,8 @@
 using R2API;
 using RoR2;
-using RoR2.Hologram;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
-using UnityEngine.Rendering.PostProcessing;
 
 namespace SELVAREN.Utils.Assets
 {

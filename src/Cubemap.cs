@@ -3,7 +3,6 @@ using R2API;
 using MonoMod.RuntimeDetour;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.Events;
 using BepInEx.Configuration;
 
 namespace SELVAREN.Utils.Assets

@@ -1,21 +1,10 @@
 using RoR2;
 using RoR2.ExpansionManagement;
-using RoR2.UI.ScriptableObjects;
-using RoR2.WwiseUtils;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
-using UnityEngine.AddressableAssets.ResourceLocators;
-using UnityEngine.Events;
-using UnityEngine.ResourceManagement.ResourceLocations;
-using UnityEngine.ResourceManagement.ResourceProviders;
-using UnityEngine.Rendering;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using R2API;
 using EntityStates;
-using EntityStates.ParentEgg;
-using EntityStates.RoboBallBoss.Weapon;
-using EntityStates.Toolbot;
-using EntityStates.Treebot.Weapon;
 using SELVAREN.Utils.Assets;
 
 namespace SELVAREN.Utils.Assets

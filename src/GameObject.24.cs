@@ -13,7 +13,7 @@ namespace SELVAREN.Utils.Assets
     /// property once, keep the result in a local or field, and reuse it rather than reading it
     /// again in a loop or per frame.
     /// </summary>
-    public static class GameObject
+    public static partial class GameObject
     {
         /// <summary>
         /// WaitForCompletion blocks the calling thread until the asset is available, so the first
@@ -23,7 +23,7 @@ namespace SELVAREN.Utils.Assets
         /// of that key sees. Clone it with Object.Instantiate before adding, removing or moving
         /// anything.
         /// </summary>
-        public static UnityEngine.GameObject Moon => Addressables.LoadAssetAsync<UnityEngine.GameObject>("RoR2/Base/moon/mdlMoon.fbx").WaitForCompletion();
+        public static UnityEngine.GameObject mdlMoon => Addressables.LoadAssetAsync<UnityEngine.GameObject>("RoR2/Base/moon/mdlMoon.fbx").WaitForCompletion();
         /// <summary>
         /// The key string must match the catalog entry character for character, including case,
         /// underscores and extension. Renaming a property is harmless, but editing its string

@@ -1,4 +1,3 @@
-using RoR2.ContentManagement;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 namespace SELVAREN.Utils.Assets

@@ -6,16 +6,12 @@ using RoR2.Skills;
 using RoR2.UI;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
-using SELVAREN.Utils.Components;
 using UnityEngine.Networking;
 using R2API.Networking.Interfaces;
-using static R2API.DamageTypeAPI;
-using static RoR2.BulletAttack;
 using static RoR2.OverlapAttack;
 using Random = UnityEngine.Random;
 using Object = System.Object;
 using RoR2.EntitlementManagement;
-using RoR2.Networking;
 
 namespace SELVAREN.Utils.Assets
 {

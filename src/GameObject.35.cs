@@ -13,7 +13,6 @@ namespace SELVAREN.Utils.Assets
         /// stored between reads. Callers that need an asset more than once should read it once and
         /// keep the result, rather than paying for another synchronous load each time.
         /// </summary>
-        public static UnityEngine.GameObject mdlVoidMegaCrab => Addressables.LoadAssetAsync<UnityEngine.GameObject>(key: "RoR2/DLC1/VoidMegaCrab/mdlVoidMegaCrab.fbx").WaitForCompletion();
         public static UnityEngine.GameObject mdlVoidMegaCrabLeftShoot => Addressables.LoadAssetAsync<UnityEngine.GameObject>(key: "RoR2/DLC1/VoidMegaCrab/mdlVoidMegaCrab@LeftShoot.fbx").WaitForCompletion();
         public static UnityEngine.GameObject mdlVoidMegaCrabPitchYaw => Addressables.LoadAssetAsync<UnityEngine.GameObject>(key: "RoR2/DLC1/VoidMegaCrab/mdlVoidMegaCrab@PitchYaw.fbx").WaitForCompletion();
         public static UnityEngine.GameObject mdlVoidMegaCrabRightShoot => Addressables.LoadAssetAsync<UnityEngine.GameObject>(key: "RoR2/DLC1/VoidMegaCrab/mdlVoidMegaCrab@RightShoot.fbx").WaitForCompletion();

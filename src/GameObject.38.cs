@@ -2,7 +2,6 @@ using RoR2;
 using RoR2.UI;
 using UnityEngine;
 using R2API;
-using On;
 using UnityEngine.AddressableAssets;
 namespace SELVAREN.Utils.Assets {
     public static partial class GameObject {

@@ -11,7 +11,7 @@ namespace SELVAREN.Utils.Assets
     /// so read a property once and keep the result in a local or field rather than touching it
     /// inside a loop or per frame.
     /// </summary>
-    public static class GameObject
+    public static partial class GameObject
     {
         /// <summary>
         /// Each getter calls WaitForCompletion, which stalls the calling thread until the asset is

@@ -1,6 +1,4 @@
-using HG;
 using RoR2;
-using RoR2.ContentManagement;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 

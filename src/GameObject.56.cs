@@ -8,7 +8,7 @@ namespace SELVAREN.Utils.Assets {
     /// must stay written as UnityEngine.GameObject, or the members would refer back to this static
     /// class and fail to compile.
     /// </summary>
-    public static class GameObject {
+    public static partial class GameObject {
         /// <summary>
         /// Each entry is a property, not a field, so nothing is cached: every read starts a new
         /// LoadAssetAsync and blocks the calling thread in WaitForCompletion until the asset is

@@ -8,7 +8,7 @@ namespace SELVAREN.Utils.Assets
     /// type below has to be written as UnityEngine.GameObject to reach the engine type. Callers
     /// that import both namespaces will hit the same clash.
     /// </summary>
-    public static class GameObject
+    public static partial class GameObject
     {
         /// <summary>
         /// Every member is an expression-bodied property, not a cached field. Each read starts a

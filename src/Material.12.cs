@@ -14,7 +14,7 @@ namespace SELVAREN.Utils.Assets
     /// the property. The handle from each call is not kept, so nothing here ever releases what it
     /// loads.
     /// </summary>
-    public static class Material
+    public static partial class Material
     {
         /// <summary>
         /// Everything from here to matSeerPortalDistortion and matSeerPortalEffectEdge comes from

@@ -9,7 +9,7 @@ namespace SELVAREN.Utils.Assets
     /// UnityEngine.Material in full. Dropping that prefix would make each property refer to this
     /// class instead of the engine type.
     /// </summary>
-    public static class Material
+    public static partial class Material
     {
         #region RoR2\DLC1\VoidRaidCrab
         /// <summary>

@@ -12,7 +12,7 @@ namespace SELVAREN.Utils.Assets {
     /// asset is ready. The class name hides UnityEngine.Material inside this namespace, which is
     /// why every property spells out the full UnityEngine.Material type.
     /// </summary>
-    public static class Material {
+    public static partial class Material {
         /// <summary>
         /// The key is matched against the catalogue exactly, including case, folder path and the
         /// .mat suffix. If no entry matches, the load operation fails and the value returned is

@@ -8,7 +8,7 @@ namespace SELVAREN.Utils.Assets
     /// Nothing is cached in this class. Every read of any property starts a fresh load and blocks
     /// the calling thread until that load finishes.
     /// </summary>
-    public static class Material
+    public static partial class Material
     {
         // itskymeadow
         public static UnityEngine.Material BranchesInfiniteTower0LOD0

@@ -12,7 +12,7 @@ namespace SELVAREN.Utils.Assets
     /// "Material" means this class. That is why every property spells out UnityEngine.Material in
     /// full.
     /// </summary>
-    public static class Material
+    public static partial class Material
     {
         /// <summary>
         /// These are expression-bodied properties, not cached fields, so every read starts a new

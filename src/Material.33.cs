@@ -1,4 +1,3 @@
-using Path = RoR2.Path;
 
 namespace SELVAREN.Utils.Assets
 {

@@ -1,9 +1,7 @@
-using MonoMod.Utils;
 using R2API;
 using RoR2;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
-using UnityEngine.Events;
 
 namespace SELVAREN.Utils.Assets
 {

@@ -1,8 +1,5 @@
 using RoR2;
-using RoR2.Artifacts;
 using RoR2.CharacterAI;
-using RoR2.ConVar;
-using RoR2.Networking;
 using RoR2.Projectile;
 using UnityEngine;
 using UnityEngine.AddressableAssets;

@@ -7,7 +7,7 @@ namespace SELVAREN.Utils.Assets {
     /// every member spells out UnityEngine.Texture2D in full; a bare Texture2D here would refer to
     /// this class and not compile as a texture type.
     /// </summary>
-    public static class Texture2D {
+    public static partial class Texture2D {
         /// <summary>
         /// Each member is an expression-bodied property, so every read starts a new Addressables
         /// load and blocks on WaitForCompletion until it finishes. Nothing is stored, so callers

@@ -1,7 +1,5 @@
 using UnityEngine;
-using UnityEngine.Experimental.Rendering;
 
-using AK;
 using R2API;
 using RoR2;
 using UnityEngine.AI;

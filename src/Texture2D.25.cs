@@ -12,7 +12,7 @@ namespace SELVAREN.Utils.Assets
     /// every read starts a new Addressables load and waits for it. Callers that use a texture more
     /// than once should keep the returned reference rather than read the property again.
     /// </summary>
-    public static class Texture2D
+    public static partial class Texture2D
     {
         /// <summary>
         /// The key string must match the game's catalog address exactly, including folder case and

@@ -9,7 +9,7 @@ namespace SELVAREN.Utils.Assets
     /// Unity's type. That is why every property spells out UnityEngine.Texture2D. Code that imports
     /// both this namespace and UnityEngine will need the full name, or an alias, to pick one.
     /// </summary>
-    public static class Texture2D
+    public static partial class Texture2D
     {
         /// <summary>
         /// Each read of a property like this runs the getter again, because it is

@@ -7,7 +7,7 @@ namespace SELVAREN.Utils.Assets
     /// therefore spells out UnityEngine.Texture2D; dropping the prefix would make the properties
     /// return this static class and fail to compile.
     /// </summary>
-    public static class Texture2D
+    public static partial class Texture2D
     {
         /// <summary>
         /// Each accessor is an expression-bodied property with no backing field, so every read

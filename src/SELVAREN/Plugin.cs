@@ -9,10 +9,8 @@ using EntityStates;
 using EntityStates.Missions.BrotherEncounter;
 using EntityStates.MeridianEvent;
 using RoR2.Projectile;
-using RoR2.Networking;
 using MonoMod.RuntimeDetour;
 using MonoMod.Cil;
-using EntityStates.GlobalSkills.LunarDetonator;
 using Mono.Cecil.Cil;
 
 namespace SELVAREN

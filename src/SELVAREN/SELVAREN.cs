@@ -1,6 +1,7 @@
 using BepInEx;
 using BepInEx.Configuration;
 using SELVAREN.ModTweaks;
+using RoR2;
 using R2API;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using SELVAREN.Utils.Assets;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;
 using RoR2;

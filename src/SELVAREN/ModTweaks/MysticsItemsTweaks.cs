@@ -4,7 +4,6 @@ using SELVAREN.Utils;
 using MonoMod.RuntimeDetour;
 using R2API;
 using RoR2;
-using RoR2.ContentManagement;
 using System.Reflection;
 using UnityEngine.AddressableAssets;
 

@@ -6,23 +6,16 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Debug = UnityEngine.Debug;
 using Path = System.IO.Path;
-using Application = UnityEngine.Application;
 using System.Xml.Serialization;
 using RoR2;
 using RoR2.ExpansionManagement;
-using RoR2.Items;
-using RoR2.Stats;
 using RoR2.Projectile;
-using RoR2.Orbs;
 using R2API;
 using BepInEx;
 using BepInEx.Configuration;
 using System.Numerics;
-using R2API.Utils;
 using Vector2 = UnityEngine.Vector2;
-using RoR2.Achievements;
 using Random = UnityEngine.Random;
-using UnityEngine.UI;
 
 namespace SELVAREN.Utils
 {
