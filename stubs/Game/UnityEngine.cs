@@ -251,12 +251,14 @@ namespace UnityEngine
         {
             live.Remove(mb);
             pendingStart.Remove(mb);
+            Send(mb, "OnDestroy");
         }
 
+        // A message that returns an enumerator (such as an IEnumerator Start) runs as a coroutine.
         static void Send(MonoBehaviour mb, string message)
         {
             var m = mb.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
-            m?.Invoke(mb, null);
+            if (m?.Invoke(mb, null) is IEnumerator routine) mb.StartCoroutine(routine);
         }
 
         /// <summary>Calls Start on every behaviour added since the last call.</summary>
