@@ -102,11 +102,11 @@ namespace SELVAREN
             {
                 var count = body.GetBuffCount(bdStunRes);
                 // Each earlier application in the last 8 seconds scales the duration down. With
-                // 0.2 per stack, three stacks give 0.8^2 = 0.64, and elites or bosses (x1.5) give
-                // 0.7^2 = 0.49. The first stack leaves it unchanged. A product of 1 or more in the
+                // 0.2 per stack, three stacks give 0.8^3 = 0.512, and elites or bosses (x1.5) give
+                // 0.7^3 = 0.343. With no stack it is unchanged. A product of 1 or more in the
                 // base makes the factor zero or negative.
-                if (body.isElite || body.isChampion) duration *= count > 1 ? Mathf.Pow(1 - ResistPerStack * LargeEnemyMultiplier, count - 1) : 1;
-                else duration *= count > 1 ? Mathf.Pow(1 - ResistPerStack, count - 1) : 1;
+                if (body.isElite || body.isChampion) duration *= Mathf.Pow(1 - ResistPerStack * LargeEnemyMultiplier, count);
+                else duration *= Mathf.Pow(1 - ResistPerStack, count);
 
                 // The buff is added before calling orig, so this application counts only toward
                 // the next one.
@@ -132,8 +132,8 @@ namespace SELVAREN
                 var count = body.GetBuffCount(bdStunRes);
                 // Same scaling as ResistStun. Here the timers go back to each buff's
                 // totalDuration, not to a fixed 8.
-                if (body.isElite || body.isChampion) duration *= count > 1 ? Mathf.Pow(1 - ResistPerStack * LargeEnemyMultiplier, count - 1) : 1;
-                else duration *= count > 1 ? Mathf.Pow(1 - ResistPerStack, count - 1) : 1;
+                if (body.isElite || body.isChampion) duration *= Mathf.Pow(1 - ResistPerStack * LargeEnemyMultiplier, count);
+                else duration *= Mathf.Pow(1 - ResistPerStack, count);
 
                 body.AddTimedBuff(bdStunRes, 8);
                 foreach (var x in body.timedBuffs)
@@ -153,8 +153,8 @@ namespace SELVAREN
             if (body)
             {
                 var count = body.GetBuffCount(bdStunRes);
-                if (body.isElite || body.isChampion) duration *= count > 1 ? Mathf.Pow(1 - ResistPerStack * LargeEnemyMultiplier, count - 1) : 1;
-                else duration *= count > 1 ? Mathf.Pow(1 - ResistPerStack, count - 1) : 1;
+                if (body.isElite || body.isChampion) duration *= Mathf.Pow(1 - ResistPerStack * LargeEnemyMultiplier, count);
+                else duration *= Mathf.Pow(1 - ResistPerStack, count);
 
                 body.AddTimedBuff(bdStunRes, 8);
                 foreach (var x in body.timedBuffs)
