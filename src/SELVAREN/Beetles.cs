@@ -109,7 +109,7 @@ namespace SELVAREN
             // upward push.
             self.characterMotor.Motor.ForceUnground(.1f);
             // Upward speed runs from 1 at zero forward speed to twice upwardsVel at 60; e.g.
-            // forward 45 with upwardsVel 15 gives 22.5 up.
+            // forward 45 with upwardsVel 15 gives 22.75 up.
             self.characterMotor.velocity = self.characterDirection.forward * forwardVel + (Vector3.up * Util.Remap(forwardVel, 0f, 60f, 1f, upwardsVel * 2f));
 
             return;
