@@ -48,7 +48,13 @@ namespace RoR2
             Addressables.Register("RoR2/Base/Common/texCloudStroke1.png", new Texture2D(4, 4) { name = "texCloudStroke1" });
             Addressables.Register("RoR2/DLC1/VoidRaidCrab/matVoidRaidCrabTripleBeam2.mat", new Material { name = "matVoidRaidCrabTripleBeam2" });
 
-            BodyCatalog.bodyPrefabs = new List<GameObject> { body };
+            // A modded body whose name has an apostrophe, with its own stats.
+            var chef = new GameObject("Chef'sBody");
+            var chefBody = chef.AddComponent<CharacterBody>();
+            chefBody.baseDamage = 15f;
+            chefBody.baseArmor = 20f;
+
+            BodyCatalog.bodyPrefabs = new List<GameObject> { body, chef };
         }
 
         /// <summary>The game's catalogue initialisation after the plug-ins have loaded, run to the end.</summary>

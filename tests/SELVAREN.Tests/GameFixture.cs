@@ -63,11 +63,21 @@ Difficulty Scaling Prediction = true
 Remove Heat Core Achievement = true
 ";
 
+        public const string BodySettings = @"
+[Config Generation]
+ChefsBody = true
+
+[ChefsBody]
+Base Damage = 22
+Level Armor = 1.5
+";
+
         static GameFixture()
         {
             if (Directory.Exists(Loader.ConfigDir)) Directory.Delete(Loader.ConfigDir, true);
             Directory.CreateDirectory(Loader.ConfigDir);
             File.WriteAllText(Path.Combine(Loader.ConfigDir, "Valbenix.SELVAREN.cfg"), Settings);
+            File.WriteAllText(Path.Combine(Loader.ConfigDir, "SELVAREN-BodyConfig.cfg"), BodySettings);
             Plugins = Loader.Start();
         }
     }
