@@ -52,15 +52,15 @@ namespace SELVAREN
         {
             // Respawning changes the masters, so it only runs on the server.
             if (!NetworkServer.active) return;
-            // Only players with a body give a spot to respawn at. Dead players respawn at a random
-            // living player's feet.
-            var respawnables = PlayerCharacterMasterController.instances.Where(x => (bool)x.body).ToArray();
+            // Only players with a living, non-drone body give a spot to respawn at. Dead players
+            // respawn at a random living player's feet.
+            var respawnables = PlayerCharacterMasterController.instances.Where(x => x.body && x.body.healthComponent.alive && !x.body.IsDrone).ToArray();
             foreach (var player in PlayerCharacterMasterController.instances)
             {
                 // Drone bodies count as dead, so those players are also respawned.
                 if (player.master && (!player.body || !player.body.healthComponent.alive || player.body.IsDrone))
                 {
-                    // If no player has a body, respawnables is empty, Range(0, 0) returns 0 and
+                    // If no player has a living body, respawnables is empty, Range(0, 0) returns 0 and
                     // the index throws.
                     player.master.deathFootPosition = respawnables[UnityEngine.Random.Range(0, respawnables.Length)].body.footPosition;
                     player.master.RespawnExtraLifeShrine();

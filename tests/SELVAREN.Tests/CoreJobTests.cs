@@ -65,7 +65,6 @@ namespace SELVAREN.Tests
             droneBody.IsDrone = true;
             var drone = Player(droneBody);
             var missing = Player(null);
-            var spots = new[] { living.body.footPosition, dead.body.footPosition, drone.body.footPosition };
             try
             {
                 NetworkServer.active = false;
@@ -77,7 +76,7 @@ namespace SELVAREN.Tests
                 Assert.True(missing.body && missing.body.healthComponent.alive);
                 Assert.NotSame(droneBody, drone.body);
                 foreach (var p in new[] { dead, drone, missing })
-                    Assert.True(p.body.healthComponent.alive && !p.body.IsDrone && spots.Contains(p.body.footPosition));
+                    Assert.True(p.body.healthComponent.alive && !p.body.IsDrone && p.body.footPosition == living.body.footPosition);
 
                 foreach (var state in new EntityState[] { new EntityStates.Missions.BrotherEncounter.Phase1(), new EntityStates.MeridianEvent.Phase1() })
                 {
