@@ -1,7 +1,8 @@
 // Stand-in for the game's movement, aim, AI, attack and effect parts (CharacterMotor and the
 // kinematic motor, CharacterDirection, InputBankTest, ModelLocator, BaseAI, AISkillDriver,
 // OverlapAttack, EffectManager) and Unity's Rigidbody and particle components: plain holders of
-// what the plug-in sets and reads.
+// what the plug-in sets and reads. An overlap attack damages the bodies inside its hit boxes; a
+// muzzle flash spawns its effect at the named child of the model.
 using System;
 using System.Collections.Generic;
 using RoR2;
@@ -56,17 +57,51 @@ namespace RoR2
         public HitBoxGroup hitBoxGroup;
         public DamageTypeCombo damageType;
         public int fireCount;
+        readonly List<HealthComponent> ignoredHealthComponents = new List<HealthComponent>();
 
+        /// <summary>
+        /// Damages each body whose hurt box lies inside one of the group's hit boxes (a box of the
+        /// hit box's scale around its position), once per attack and not on the attacker's team;
+        /// the hurt boxes hit are added to hitResults. True when something was hit.
+        /// </summary>
         public bool Fire(List<HurtBox> hitResults = null)
         {
             fireCount++;
-            return false;
+            if (!hitBoxGroup) return false;
+            bool hit = false;
+            foreach (var body in CharacterBody.instancesList.ToArray())
+                foreach (var hurtBox in body.GetComponentsInChildren<HurtBox>())
+                {
+                    var victim = hurtBox.healthComponent;
+                    if (!victim || victim.gameObject == attacker || ignoredHealthComponents.Contains(victim)) continue;
+                    if (victim.GetComponent<TeamComponent>() is TeamComponent team && team && team.teamIndex == teamIndex) continue;
+                    if (!Array.Exists(hitBoxGroup.hitBoxes, box => Inside(box.transform, hurtBox.transform.position))) continue;
+                    ignoredHealthComponents.Add(victim);
+                    victim.TakeDamage(new DamageInfo { damage = damage, crit = isCrit, attacker = attacker, inflictor = inflictor, position = hurtBox.transform.position, procCoefficient = procCoefficient, damageType = damageType });
+                    hitResults?.Add(hurtBox);
+                    hit = true;
+                }
+            return hit;
+        }
+
+        static bool Inside(Transform box, Vector3 point)
+        {
+            var d = point - box.position;
+            var s = box.localScale * 0.5f;
+            return Math.Abs(d.x) <= s.x && Math.Abs(d.y) <= s.y && Math.Abs(d.z) <= s.z;
         }
     }
 
     public static partial class EffectManager
     {
-        public static void SimpleMuzzleFlash(GameObject effectPrefab, GameObject obj, string muzzleName, bool transmit) => throw new NotImplementedException();
+        /// <summary>Spawns a copy of the effect at the named child of the object's model, parented to it.</summary>
+        public static void SimpleMuzzleFlash(GameObject effectPrefab, GameObject obj, string muzzleName, bool transmit)
+        {
+            var model = effectPrefab && obj && obj.GetComponent<ModelLocator>() ? obj.GetComponent<ModelLocator>().modelTransform : null;
+            var muzzle = model ? Array.Find(model.GetComponentsInChildren<Transform>(), t => t.gameObject.name == muzzleName) : null;
+            if (!muzzle) return;
+            UnityEngine.Object.Instantiate(effectPrefab, muzzle.position, muzzle.rotation).transform.SetParent(muzzle);
+        }
     }
 }
 
