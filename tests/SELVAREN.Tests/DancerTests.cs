@@ -90,7 +90,7 @@ namespace SELVAREN.Tests
             Assert.NotSame(bigSwing, m);
             Assert.Equal(new[] { 2.39f, 0.0613f, 4.13f, 0.0482f }, new[] { "_Boost", "_InvFade", "_AlphaBoost", "_AlphaBias" }.Select(m.GetFloat));
             Assert.Same(Addressables.LoadAssetAsync<Texture2D>("RoR2/Base/Squid/texSplat2Mask.tif").WaitForCompletion(), m.GetTexture("_MainTex"));
-            Assert.Equal("texCloudStroke1", m.GetTexture("_Cloud1Tex").name);
+            Assert.Same(Addressables.LoadAssetAsync<Texture2D>("RoR2/Base/Common/texCloudStroke1.png").WaitForCompletion(), m.GetTexture("_Cloud1Tex"));
         }
 
         [Fact]

@@ -2,9 +2,9 @@
 // state name. The plug-in registers the "RibbonDebuff" buff, makes its effects, adds its special
 // skill and grants a barrier for hits on ribboned bodies; a ribbon ribbons the body it starts on;
 // the alt dash clamps the aim's pitch; the M1 jabs hold the body still while they attack.
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using BepInEx;
 using BepInEx.Configuration;
