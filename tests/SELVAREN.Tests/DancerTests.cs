@@ -212,9 +212,12 @@ namespace SELVAREN.Tests
         {
             var body = Body(at, team);
             body.AddBuff(bdRibbon);
-            if (motor) body.gameObject.AddComponent<KinematicCharacterMotor>();
-            if (motor) body.gameObject.AddComponent<CharacterMotor>();
-            else body.gameObject.AddComponent<Rigidbody>();
+            if (!motor) body.gameObject.AddComponent<Rigidbody>();
+            else
+            {
+                body.gameObject.AddComponent<KinematicCharacterMotor>();
+                body.gameObject.AddComponent<CharacterMotor>();
+            }
             return body;
         }
 
@@ -229,8 +232,9 @@ namespace SELVAREN.Tests
             var rolled = Ribboned(new Vector3(100, 0, 10), motor: false);
             var boss = Ribboned(new Vector3(90, 0, 0));
             boss.isBoss = true;
-            var unmoved = new[] { boss, Ribboned(new Vector3(103, 0, 0)), Ribboned(new Vector3(151, 0, 0)), Ribboned(new Vector3(100, 0, -10), TeamIndex.Player) };
-            var plain = Body(new Vector3(100, 0, -10));
+            var plain = Ribboned(new Vector3(100, 0, -10));
+            plain.RemoveBuff(bdRibbon);
+            var unmoved = new[] { boss, plain, Ribboned(new Vector3(103, 0, 0)), Ribboned(new Vector3(151, 0, 0)), Ribboned(new Vector3(100, 0, -10), TeamIndex.Player) };
             var dancer = Body(new Vector3(0, 0, 0), TeamIndex.Player);
             victim.healthComponent.TakeDamage(new DamageInfo { damage = 10f, attacker = dancer.gameObject });
 
