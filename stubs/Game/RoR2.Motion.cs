@@ -33,7 +33,7 @@ namespace RoR2
         public Vector3 forward = Vector3.forward;
     }
 
-    public class InputBankTest : MonoBehaviour
+    public partial class InputBankTest : MonoBehaviour
     {
         public Vector3 aimDirection = Vector3.forward;
     }

@@ -17,7 +17,9 @@ namespace SELVAREN.ModTweaks {
             }
 
             // Read on every load rather than behind a toggle, so the hook below is always
-            // installed. At the default of 0.5 it reproduces the built-in halving.
+            // installed. Each stack past the first takes the setting's share off the interval, so at
+            // the default of 0.5 two stacks halve it, as the built-in division does, and three
+            // stacks give a quarter.
             float nerf = SELVAREN.Bind<float>("Mod Changes :: Hex3Mod", "The Unforgivable Stack Nerf", "Nerfs the reduction per stack on The Unforgivable. Default is 0.5", 0.5f);
             new ILHook(x.GetType("Hex3Mod.Items.TheUnforgivable/UnforgivableBehavior").GetMethod("FixedUpdate", SELVAREN.FLAGS), (il) => {
                 var c = new ILCursor(il);
@@ -27,8 +29,8 @@ namespace SELVAREN.ModTweaks {
                 c.Remove();
                 c.EmitDelegate<Func<float, float, float>>((interval, stack) => {
                     // Stacks below 2 keep the base interval. For example, with nerf 0.25, interval
-                    // 10 and stack 3, the result is 10 × 0.75³ ≈ 4.22 seconds.
-                    return stack >= 2 ? interval * Mathf.Pow(1 - nerf, stack) : interval;
+                    // 10 and stack 3, the result is 10 × 0.75² = 5.625 seconds.
+                    return stack >= 2 ? interval * Mathf.Pow(1 - nerf, stack - 1) : interval;
                 });
             });
 
