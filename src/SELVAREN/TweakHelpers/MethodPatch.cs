@@ -42,9 +42,9 @@ namespace SELVAREN.TweakHelpers
             }
             catch
             {
-                // GetMethod throws on overloads. The fallback takes the first method with at least
+                // GetMethod throws on overloads. The fallback takes the first overload with at least
                 // index parameters.
-                info = t.GetMethods(SELVAREN.FLAGS).FirstOrDefault(x => x.GetParameters().Count() >= index);
+                info = t.GetMethods(SELVAREN.FLAGS).FirstOrDefault(x => x.Name == methodName && x.GetParameters().Count() >= index);
             }
             paramCount = info.GetParameters().Length;
 
@@ -114,9 +114,10 @@ namespace SELVAREN.TweakHelpers
             }
             else if (mod.filter.IntFilter != null)
             {
-                // IntFilter is matched against ldc.r4 float constants, not ldc.i4.
-                while (c.TryGotoNext(MoveType.After, x => x.MatchLdcR4(int.Parse(mod.filter.IntFilter))))
+                // Any ldc.i4 form matches; the constant becomes a long-form ldc.i4 of iVal.
+                while (c.TryGotoNext(MoveType.After, x => x.MatchLdcI4(int.Parse(mod.filter.IntFilter))))
                 {
+                    c.Prev.OpCode = OpCodes.Ldc_I4;
                     c.Prev.Operand = mod.iVal;
                 }
             }
@@ -128,6 +129,7 @@ namespace SELVAREN.TweakHelpers
             if (info.ReturnType != typeof(void))
             {
                 c.EmitDelegate<Func<object>>(() => GetDefaultValue(info.ReturnType));
+                mod.FromObject(c, info.ReturnType);
             }
             c.Emit(OpCodes.Ret);
         }
@@ -167,8 +169,9 @@ namespace SELVAREN.TweakHelpers
                 if (!info.IsStatic) c.Emit(OpCodes.Pop);
                 if (info.ReturnType != typeof(void))
                 {
-                    // The default value goes out as object. For a value-type return it is boxed.
+                    // The default value comes as object and is cast or unboxed to the return type.
                     c.EmitDelegate<Func<object>>(() => GetDefaultValue(info.ReturnType));
+                    mod.FromObject(c, info.ReturnType);
                 }
             }
         }
@@ -190,7 +193,6 @@ namespace SELVAREN.TweakHelpers
                 {
                     mod.EmitValue(info, c);
                 }
-                c.TryGotoNext(MoveType.After, x => x.MatchCallOrCallvirt(info));
             }
         }
 
@@ -205,7 +207,7 @@ namespace SELVAREN.TweakHelpers
                 var i = c.Index;
                 var ld = FindParameter(il, c.Next);
 
-                c.Index = il.IndexOf(ld);
+                c.Index = il.IndexOf(ld) + 1;
                 // The new value goes right after the instruction that pushed the chosen argument.
                 // With no operation the original is dropped first.
                 if (mod.operation == null) c.Emit(OpCodes.Pop);
@@ -222,9 +224,10 @@ namespace SELVAREN.TweakHelpers
         }
 
         /// <summary>
-        /// This simulates the stack with one entry per pushed value, up to the call. It then takes
-        /// the entry that pushed argument index (1-based) among the call's arguments. Branches are
-        /// not followed, since instructions are read in order.
+        /// This simulates the stack with one entry per pushed value, up to the call: each
+        /// instruction pops its operands and pushes its own results. It then takes the entry that
+        /// pushed argument index (1-based) among the call's arguments. Branches are not followed,
+        /// since instructions are read in order.
         /// </summary>
         private Mono.Cecil.Cil.Instruction FindParameter(ILContext il, Mono.Cecil.Cil.Instruction call)
         {
@@ -232,76 +235,68 @@ namespace SELVAREN.TweakHelpers
             var collection = new System.Collections.Generic.Stack<Mono.Cecil.Cil.Instruction>();
             foreach (var instruction in list)
             {
-                var change = StackChange(instruction);
-                if (change > 0)
-                {
-                    for (int i = 0; i < change; i++)
-                    {
-                        collection.Push(instruction);
-                    }
-                }
-                if (change < 0)
-                {
-                    for (int i = 0; i < Math.Abs(change); i++)
-                    {
-                        if (collection.Count > 0) collection.Pop();
-                    }
-                }
                 if (instruction == call)
                 {
-                    var index = paramCount + (info.IsStatic ? 0 : 1);
-                    // Entry n from the bottom of Stack.ElementAt is at Count-n. Reading the code
-                    // as written, for a static call with 2 params and index 1 it returns
-                    // ElementAt(Count-2).
-                    return collection.ElementAt(collection.Count - (index - (this.index - 1)));
+                    // The call's arguments are the top entries, the last one on top, so argument
+                    // index lies paramCount - index entries below the top.
+                    return collection.ElementAt(paramCount - this.index);
+                }
+                var (pops, pushes) = StackChange(instruction);
+                for (int i = 0; i < pops; i++)
+                {
+                    if (collection.Count > 0) collection.Pop();
+                }
+                for (int i = 0; i < pushes; i++)
+                {
+                    collection.Push(instruction);
                 }
             }
             return null;
         }
 
         /// <summary>
-        /// The result is values popped minus values pushed, so positive means the stack shrinks.
-        /// Only Pop1, Pop1_pop1 and call or callvirt are counted, so other pop kinds count as zero.
+        /// The values the instruction pops and pushes. A fixed count is read from the stack
+        /// behaviour's name (Popi_popi pops 2, Pushref pushes 1); call, callvirt and newobj count
+        /// their signature.
         /// </summary>
-        private int StackChange(Mono.Cecil.Cil.Instruction i)
+        private (int, int) StackChange(Mono.Cecil.Cil.Instruction i)
         {
-            int change = 0;
+            int pops = 0, pushes = 0;
             switch (i.OpCode.StackBehaviourPop)
             {
-                case Mono.Cecil.Cil.StackBehaviour.Pop1: change += 1; break;
-                case Mono.Cecil.Cil.StackBehaviour.Pop1_pop1: change += 2; break;
+                case Mono.Cecil.Cil.StackBehaviour.Pop0: break;
                 case Mono.Cecil.Cil.StackBehaviour.Varpop:
-                    if (i.OpCode == Mono.Cecil.Cil.OpCodes.Call || i.OpCode == Mono.Cecil.Cil.OpCodes.Callvirt)
+                    if (i.OpCode == Mono.Cecil.Cil.OpCodes.Call || i.OpCode == Mono.Cecil.Cil.OpCodes.Callvirt || i.OpCode == Mono.Cecil.Cil.OpCodes.Newobj)
                     {
                         Mono.Cecil.IMethodSignature sig = i.Operand as Mono.Cecil.IMethodSignature;
                         var count = sig.Parameters.Count;
-                        if (sig.HasThis)
+                        if (sig.HasThis && i.OpCode != Mono.Cecil.Cil.OpCodes.Newobj)
                         {
                             count += 1;
                         }
-                        change += count;
+                        pops += count;
                     }
                     break;
+                default: pops += i.OpCode.StackBehaviourPop.ToString().Split('_').Length; break;
             }
 
             switch (i.OpCode.StackBehaviourPush)
             {
-                case Mono.Cecil.Cil.StackBehaviour.Push1: change -= 1; break;
-                case Mono.Cecil.Cil.StackBehaviour.Push1_push1: change -= 2; break;
+                case Mono.Cecil.Cil.StackBehaviour.Push0: break;
                 case Mono.Cecil.Cil.StackBehaviour.Varpush:
                     if (i.OpCode == Mono.Cecil.Cil.OpCodes.Call || i.OpCode == Mono.Cecil.Cil.OpCodes.Callvirt)
                     {
                         Mono.Cecil.IMethodSignature sig = i.Operand as Mono.Cecil.IMethodSignature;
                         if (sig.ReturnType.FullName != typeof(void).FullName)
                         {
-                            change -= 1;
+                            pushes += 1;
                         }
                     }
                     break;
+                default: pushes += i.OpCode.StackBehaviourPush.ToString().Split('_').Length; break;
             }
 
-            return change;
-
+            return (pops, pushes);
         }
     }
 }
