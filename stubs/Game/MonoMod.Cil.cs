@@ -100,10 +100,10 @@ namespace MonoMod.Cil
                     operand = Body.Variables[op.Name[6] - '0'];
                     op = opcodesByName[op.Name.Substring(0, 5)];
                 }
-                if (operand is VariableDefinition v) code.Add(new CodeInstruction(op, locals[v]));
+                if (op.OperandType == SRE.OperandType.InlineNone) code.Add(new CodeInstruction(op));
+                else if (operand is VariableDefinition v) code.Add(new CodeInstruction(op, locals[v]));
                 else if (operand is ParameterDefinition p)
                     code.Add(op == SRE.OpCodes.Starg ? CodeInstruction.StoreArgument(p.Sequence) : CodeInstruction.LoadArgument(p.Sequence, op == SRE.OpCodes.Ldarga));
-                else if (op.OperandType == SRE.OperandType.InlineNone) code.Add(new CodeInstruction(op));
                 else if (operand is Instruction target) code.Add(new CodeInstruction(op, LabelOf(target)));
                 else if (operand is Instruction[] targets) code.Add(new CodeInstruction(op, targets.Select(LabelOf).ToArray()));
                 else if (operand is MemberReference r) code.Add(new CodeInstruction(op, Resolve(r)));
@@ -212,8 +212,8 @@ namespace MonoMod.Cil
         /// <summary>Takes the delegate's arguments from the stack (kept in new locals) and pushes its result.</summary>
         public int EmitDelegate<T>(T cb) where T : Delegate
         {
-            int id;
-            lock (ILContext.delegates) { id = ILContext.delegates.Count; ILContext.delegates.Add(cb); }
+            int id = ILContext.delegates.Count;
+            ILContext.delegates.Add(cb);
             var invoke = typeof(T).GetMethod("Invoke");
             var args = invoke.GetParameters().Select(p => context.AddLocal(p.ParameterType)).ToList();
             for (int i = args.Count - 1; i >= 0; i--) Emit(OpCodes.Stloc, args[i]);
