@@ -37,6 +37,7 @@ Disable Hit Refresh = true
 
 [Mod Changes :: Hex3Mod]
 Captains Favor Corruption = true
+The Unforgivable Stack Nerf = 0.25
 
 [Mod Changes :: Umbral Mithrix]
 No Glass Clones = true

@@ -25,7 +25,7 @@ namespace SELVAREN.Tests
         }
 
         [Fact]
-        public void J9_CaptainsFavorCorruptsSaleStarAndEachUnforgivableStackPastTheFirstHalvesTheInterval()
+        public void J9_CaptainsFavorCorruptsSaleStarAndEachUnforgivableStackPastTheFirstTakesTheNerfOff()
         {
             var favor = Mod("Hex3Mod").GetType("Hex3Mod.Items.CaptainsFavor");
             foreach (var m in new[] { "AddHooks", "AddTokens", "UpdateItemStatus" }) favor.GetMethod(m).Invoke(null, null);
@@ -34,9 +34,9 @@ namespace SELVAREN.Tests
             Assert.EndsWith("inheriting the chest's item tiers. <style=cIsVoid>Corrupts all Sale Stars.</style>", Language.GetString("H3_CAPTAINSFAVOR_DESC"));
 
             Mod("Hex3Mod").GetType("Hex3Mod.Items.TheUnforgivable").GetMethod("UpdateItemStatus").Invoke(null, null);
-            Assert.EndsWith("every <style=cIsDamage>4</style> <style=cStack>(-50% per stack)</style> seconds.", Language.GetString("H3_UNFORGIVABLE_DESC"));
-            // Base interval 4 s over 11.5 s: one stack 4 s, two stacks 2 s, three stacks 1 s.
-            Assert.Equal(new[] { 2, 5, 11 }, Activations(1, 2, 3));
+            Assert.EndsWith("every <style=cIsDamage>4</style> <style=cStack>(-25% per stack)</style> seconds.", Language.GetString("H3_UNFORGIVABLE_DESC"));
+            // Base interval 4 s over 11.5 s with the nerf at 0.25: one stack 4 s, two 3 s, three 2.25 s.
+            Assert.Equal(new[] { 2, 3, 5 }, Activations(1, 2, 3));
         }
 
         static (EntityStateMachine, InputBankTest) Charge(bool held)
