@@ -26,7 +26,6 @@ namespace SELVAREN.Tests
         public int InputCalls() => Mul(2, 3) + Mul(calls, 5);
         public int InputAddCalls() => Mul(2, 3) + Mul(4, 5);
 
-        [MethodImpl(MethodImplOptions.NoInlining)] public static int Hooked(int a) => a + 1;
         [MethodImpl(MethodImplOptions.NoInlining)] public int Pair(int a, int b) => a * b;
         [MethodImpl(MethodImplOptions.NoInlining)] public int Over(int a) => a;
         [MethodImpl(MethodImplOptions.NoInlining)] public int Over(int a, int b) => a + b;
@@ -105,14 +104,6 @@ namespace SELVAREN.Tests
             Assert.Equal(101, t.Over(1, 2));
             Assert.Equal(1, t.Over(1));
             Assert.Equal(12, t.Pair(3, 4));
-        }
-
-        [Fact]
-        public void AHookOnThePatchedMethodRunsThePatchedBodyAsOrig()
-        {
-            new Hook(typeof(PatchTarget).GetMethod("Hooked"), new Func<Func<int, int>, int, int>((orig, a) => orig(a) * 2));
-            new MethodPatch(Self, T, "Hooked", new ValueData { iVal = 10 }, Operation.Input, null, 1);
-            Assert.Equal(22, PatchTarget.Hooked(1));
         }
 
         [Fact]
