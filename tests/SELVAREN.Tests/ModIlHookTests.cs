@@ -10,7 +10,7 @@ namespace SELVAREN.Tests
 {
     /// <summary>J9 Hex3Mod, J12 Forgotten Relics, J15 Advanced Prediction: tweaks that edit the mods' IL.</summary>
     [Collection("Game")]
-    public class Mods5Tests
+    public class ModIlHookTests
     {
         static Assembly Mod(string name) => AppDomain.CurrentDomain.GetAssemblies().First(a => a.GetName().Name == name);
 
