@@ -63,7 +63,6 @@ namespace UnityEngine
     {
         internal List<Component> components = new List<Component>();
         public Transform transform;
-        public bool activeSelf = true;
         public GameObject gameObject => this;
 
         public GameObject() : this("New Game Object") { }
@@ -104,8 +103,6 @@ namespace UnityEngine
             foreach (var child in transform.children) list.AddRange(child.gameObject.GetComponentsInChildren<T>());
             return list.ToArray();
         }
-
-        public void SetActive(bool value) => activeSelf = value;
 
         internal override Object CloneObject() => CloneTree(null);
 
@@ -213,8 +210,6 @@ namespace UnityEngine
             Host.Advance(co);
             return co;
         }
-
-        public void StopAllCoroutines() => coroutines.Clear();
     }
 
     public static class Time
@@ -224,12 +219,7 @@ namespace UnityEngine
         public static float fixedDeltaTime = 0.02f;
     }
 
-    public static class Debug
-    {
-        public static void Log(object message) => Console.WriteLine(message);
-        public static void LogWarning(object message) => Console.WriteLine(message);
-        public static void LogError(object message) => Console.Error.WriteLine(message);
-    }
+    public static class Debug { }
 
     /// <summary>
     /// The stand-in's frame loop: lifecycle messages (Awake on add, Start before the first step,
