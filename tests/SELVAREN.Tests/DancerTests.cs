@@ -21,7 +21,7 @@ namespace SELVAREN.Tests
     [Collection("Game")]
     public class DancerTests : IDisposable
     {
-        static readonly Assembly Mod = AppDomain.CurrentDomain.GetAssemblies().First(a => a.GetName().Name == "Dancer");
+        static readonly Assembly Mod = GameFixture.Mod("Dancer");
         readonly List<CharacterBody> others = CharacterBody.instancesList.ToList();
         readonly List<GameObject> made = new List<GameObject>();
 

@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using BepInEx;
 using Example;
 using Xunit;
@@ -15,6 +18,9 @@ namespace SELVAREN.Tests
     public class GameFixture
     {
         public static readonly List<BaseUnityPlugin> Plugins;
+
+        /// <summary>A mod stand-in's assembly, as the start loaded it.</summary>
+        public static Assembly Mod(string name) => AppDomain.CurrentDomain.GetAssemblies().Single(a => a.GetName().Name == name);
 
         public const string Settings = @"
 [Player Respawns]

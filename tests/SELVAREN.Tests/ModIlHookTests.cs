@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using EntityStates;
 using RoR2;
 using UnityEngine;
@@ -12,11 +11,9 @@ namespace SELVAREN.Tests
     [Collection("Game")]
     public class ModIlHookTests
     {
-        static Assembly Mod(string name) => AppDomain.CurrentDomain.GetAssemblies().First(a => a.GetName().Name == name);
-
         static int[] Activations(params int[] stacks)
         {
-            var behavior = Mod("Hex3Mod").GetType("Hex3Mod.Items.TheUnforgivable/UnforgivableBehavior");
+            var behavior = GameFixture.Mod("Hex3Mod").GetType("Hex3Mod.Items.TheUnforgivable/UnforgivableBehavior");
             var objects = stacks.Select(_ => new GameObject("Unforgivable")).ToArray();
             var items = objects.Select((o, i) => { var b = o.AddComponent(behavior); behavior.GetField("stack").SetValue(b, stacks[i]); return b; }).ToArray();
             Host.Run(11.5f);
@@ -27,13 +24,13 @@ namespace SELVAREN.Tests
         [Fact]
         public void J9_CaptainsFavorCorruptsSaleStarAndEachUnforgivableStackPastTheFirstTakesTheNerfOff()
         {
-            var favor = Mod("Hex3Mod").GetType("Hex3Mod.Items.CaptainsFavor");
+            var favor = GameFixture.Mod("Hex3Mod").GetType("Hex3Mod.Items.CaptainsFavor");
             foreach (var m in new[] { "AddHooks", "AddTokens", "UpdateItemStatus" }) favor.GetMethod(m).Invoke(null, null);
             Assert.Equal("LowerPricedChests", favor.GetField("corruptedItem").GetValue(null));
             Assert.Equal("The first chests you open each stage will be replaced by a Void Potential. <style=cIsVoid>Corrupts all Sale Stars.</style>", Language.GetString("H3_CAPTAINSFAVOR_PICKUP"));
             Assert.EndsWith("inheriting the chest's item tiers. <style=cIsVoid>Corrupts all Sale Stars.</style>", Language.GetString("H3_CAPTAINSFAVOR_DESC"));
 
-            Mod("Hex3Mod").GetType("Hex3Mod.Items.TheUnforgivable").GetMethod("UpdateItemStatus").Invoke(null, null);
+            GameFixture.Mod("Hex3Mod").GetType("Hex3Mod.Items.TheUnforgivable").GetMethod("UpdateItemStatus").Invoke(null, null);
             Assert.EndsWith("every <style=cIsDamage>4</style> <style=cStack>(-25% per stack)</style> seconds.", Language.GetString("H3_UNFORGIVABLE_DESC"));
             // Base interval 4 s over 11.5 s with the nerf at 0.25: one stack 4 s, two 3 s, three 2.25 s.
             Assert.Equal(new[] { 2, 3, 5 }, Activations(1, 2, 3));
@@ -46,7 +43,7 @@ namespace SELVAREN.Tests
             body.AddComponent<CharacterMotor>();
             var machine = body.AddComponent<EntityStateMachine>();
             bank.jump.down = held;
-            machine.SetState((EntityState)Activator.CreateInstance(Mod("FHCSharp").GetType("ForgottenRelicsEntityStates.VoidStompers.VoidStompersCharge")));
+            machine.SetState((EntityState)Activator.CreateInstance(GameFixture.Mod("FHCSharp").GetType("ForgottenRelicsEntityStates.VoidStompers.VoidStompersCharge")));
             return (machine, bank);
         }
 
@@ -94,7 +91,7 @@ namespace SELVAREN.Tests
         /// <summary>The lead GetRay gives a target 10 m ahead moving sideways at 10 m/s, as a share of its speed.</summary>
         static float Lead()
         {
-            var getRay = Mod("AdvPrediction").GetType("AdvancedPrediction.Prediction.PredictionUtils").GetMethod("GetRay");
+            var getRay = GameFixture.Mod("AdvPrediction").GetType("AdvancedPrediction.Prediction.PredictionUtils").GetMethod("GetRay");
             var ray = (Ray)getRay.Invoke(null, new object[] { new Ray(Vector3.zero, Vector3.forward), 10f, new Vector3(0, 0, 10), new Vector3(10, 0, 0) });
             return ray.direction.x / ray.direction.z;
         }

@@ -12,7 +12,7 @@ namespace SELVAREN.Tests
     public class ModTweakTests
     {
         static dynamic New(string assembly, string type)
-            => Activator.CreateInstance(AppDomain.CurrentDomain.GetAssemblies().Single(a => a.GetName().Name == assembly).GetType(type));
+            => Activator.CreateInstance(GameFixture.Mod(assembly).GetType(type));
 
         [Fact]
         public void J8_HiveOrbArrivesWithoutModdedDamageTypesAndTheRefreshSentenceIsGone()
@@ -45,7 +45,7 @@ namespace SELVAREN.Tests
         public void J10_CloneControllerSpawnsNoGlassClones()
         {
             var go = new GameObject("Mithrix");
-            go.AddComponent(AppDomain.CurrentDomain.GetAssemblies().Single(a => a.GetName().Name == "UmbralMithrix").GetType("UmbralMithrix.CloneController"));
+            go.AddComponent(GameFixture.Mod("UmbralMithrix").GetType("UmbralMithrix.CloneController"));
             Host.Run(5f);
             Assert.Equal(0, go.transform.childCount);
         }

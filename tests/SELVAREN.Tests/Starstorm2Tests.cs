@@ -10,7 +10,7 @@ namespace SELVAREN.Tests
     [Collection("Game")]
     public class Starstorm2Tests
     {
-        static readonly Assembly SS2 = AppDomain.CurrentDomain.GetAssemblies().First(a => a.GetName().Name == "Starstorm2");
+        static readonly Assembly SS2 = GameFixture.Mod("Starstorm2");
 
         static Component Pedestal(bool spawn = true)
         {
