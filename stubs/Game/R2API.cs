@@ -1,5 +1,5 @@
 // Small working replacement for R2API, the content API mods use: ContentAddition (registers buffs,
-// entity states and effects with the stand-in game's catalogues), DamageAPI (modded damage types as
+// entity states, bodies and effects with the stand-in game's catalogues), DamageAPI (modded damage types as
 // bits in DamageTypeCombo.r2api_moddedDamageTypes), LanguageAPI (strings and overlays kept by
 // RoR2.Language), PrefabAPI (named clones) and NetworkingAPI (messages to clients).
 using System;
@@ -21,6 +21,12 @@ namespace R2API
         {
             wasAdded = EntityStates.EntityStateCatalog.Register(typeof(T));
             return typeof(T);
+        }
+
+        public static bool AddBody(GameObject bodyPrefab)
+        {
+            BodyCatalog.bodyPrefabs.Add(bodyPrefab);
+            return true;
         }
 
         public static bool AddEffect(GameObject effect)

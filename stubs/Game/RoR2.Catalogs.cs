@@ -101,7 +101,10 @@ namespace RoR2
             return i < 0 ? BodyIndex.None : (BodyIndex)i;
         }
 
-        /// <summary>The game's catalogue initialisation; the game runs it to the end.</summary>
+        /// <summary>
+        /// The game's catalogue initialisation; the game runs it to the end. A registered body is a
+        /// prefab, an asset and not a live body; only its spawned copies are live.
+        /// </summary>
         public static IEnumerator Init()
         {
             registered = bodyPrefabs.ToArray();
@@ -109,6 +112,7 @@ namespace RoR2
             {
                 var body = registered[i].GetComponent<CharacterBody>();
                 if (body) body.bodyIndex = (BodyIndex)i;
+                CharacterBody.instancesList.Remove(body);
                 yield return null;
             }
         }

@@ -47,7 +47,13 @@ namespace RoR2
             public float totalDuration;
         }
 
-        void Awake() => instancesList.Add(this);
+        // A spawned body starts with its stats.
+        void Awake()
+        {
+            instancesList.Add(this);
+            RecalculateStats();
+        }
+
         void OnDestroy() => instancesList.Remove(this);
 
         public int GetBuffCount(BuffIndex index) => buffs.TryGetValue(index, out var n) ? n : 0;

@@ -40,7 +40,11 @@ namespace UnityEngine
         {
             var clone = Instantiate(original);
             var t = clone is GameObject g ? g.transform : (clone as Component)?.transform;
-            if (t != null) { t.position = position; t.rotation = rotation; }
+            if (t == null) return clone;
+            // The children keep their offsets from the root.
+            var offset = position - t.position;
+            foreach (var child in t.GetComponentsInChildren<Transform>()) child.position += offset;
+            t.rotation = rotation;
             return clone;
         }
 
@@ -104,24 +108,53 @@ namespace UnityEngine
             return list.ToArray();
         }
 
-        internal override Object CloneObject() => CloneTree(null);
+        internal override Object CloneObject()
+        {
+            var map = new Dictionary<Object, Object>();
+            var clone = CloneTree(null, map);
+            foreach (var c in map.Values.OfType<Component>()) if (!(c is Transform)) Remap(c, map);
+            // Awake runs once the whole copy is made.
+            foreach (var mb in map.Values.OfType<MonoBehaviour>()) Host.Register(mb);
+            return clone;
+        }
 
-        GameObject CloneTree(Transform parent)
+        // As in Unity, a clone's references into the cloned tree point at the clone's own parts,
+        // and its lists and dictionaries (state that Unity does not copy) start empty.
+        static void Remap(Component c, Dictionary<Object, Object> map)
+        {
+            for (var type = c.GetType(); type != typeof(Object); type = type.BaseType)
+                foreach (var f in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    switch (f.GetValue(c))
+                    {
+                        case Object o when map.TryGetValue(o, out var to): f.SetValue(c, to); break;
+                        case Object[] array:
+                            var copy = (Object[])array.Clone();
+                            for (int i = 0; i < copy.Length; i++) if (copy[i] is not null && map.TryGetValue(copy[i], out var e)) copy[i] = e;
+                            f.SetValue(c, copy);
+                            break;
+                        case ICollection collection when !(collection is Array): f.SetValue(c, Activator.CreateInstance(collection.GetType())); break;
+                    }
+        }
+
+        GameObject CloneTree(Transform parent, Dictionary<Object, Object> map)
         {
             var clone = (GameObject)MemberwiseClone();
+            map[this] = clone;
             clone.name = parent == null ? name + "(Clone)" : name;
             clone.destroyed = false;
             clone.components = new List<Component>();
             foreach (var comp in components)
             {
                 var cc = comp.CloneComponent();
+                map[comp] = cc;
                 if (cc is Transform t) clone.transform = t;
-                clone.Attach(cc);
+                cc.gameObject = clone;
+                clone.components.Add(cc);
             }
             clone.transform.parent = null;
             clone.transform.children = new List<Transform>();
             if (parent != null) clone.transform.SetParent(parent);
-            foreach (var child in transform.children) child.gameObject.CloneTree(clone.transform);
+            foreach (var child in transform.children) child.gameObject.CloneTree(clone.transform, map);
             return clone;
         }
     }

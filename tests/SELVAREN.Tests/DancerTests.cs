@@ -14,24 +14,17 @@ using static SELVAREN.ModTweaks.DancerTweaks;
 
 namespace SELVAREN.Tests
 {
-    /// <summary>
-    /// J13. Each test runs with only its own bodies live: bodies that other tests leave behind, and
-    /// the stand-in's prefabs (which the stand-in host counts as live), are set aside meanwhile.
-    /// </summary>
+    /// <summary>J13. Each test removes the bodies it made.</summary>
     [Collection("Game")]
     public class DancerTests : IDisposable
     {
         static readonly Assembly Mod = GameFixture.Mod("Dancer");
-        readonly List<CharacterBody> others = CharacterBody.instancesList.ToList();
         readonly List<GameObject> made = new List<GameObject>();
-
-        public DancerTests() => CharacterBody.instancesList.Clear();
 
         public void Dispose()
         {
             made.ForEach(UnityEngine.Object.Destroy);
             NetworkServer.active = true;
-            CharacterBody.instancesList.AddRange(others);
         }
 
         static T Get<T>(string type, string field, object from = null) => (T)Mod.GetType(type).GetField(field).GetValue(from);
@@ -51,26 +44,14 @@ namespace SELVAREN.Tests
             return body;
         }
 
-        // A Dancer at x = 100 with a 10 m "DownAirGround" hit box around it and an "eDAirEnd" child.
+        // A Dancer spawned from the mod's body prefab at x = 100, its 10 m "DownAirGround" hit box
+        // around it.
         EntityStateMachine Dancer(Vector3 aim)
         {
-            var go = Body(new Vector3(100, 0, 0), TeamIndex.Player).gameObject;
-            go.AddComponent<CharacterMotor>();
-            go.AddComponent<KinematicCharacterMotor>();
-            go.AddComponent<InputBankTest>().aimDirection = aim;
-            var model = new GameObject("mdlDancer");
-            model.transform.SetParent(go.transform);
-            var locator = go.AddComponent<ModelLocator>();
-            locator.modelTransform = locator.modelBaseTransform = model.transform;
-            var box = new GameObject("DownAirGroundBox");
-            box.transform.SetParent(model.transform);
-            box.transform.position = go.transform.position;
-            box.transform.localScale = new Vector3(10, 10, 10);
-            var group = model.AddComponent<HitBoxGroup>();
-            group.groupName = "DownAirGround";
-            group.hitBoxes = new[] { box.AddComponent<HitBox>() };
-            new GameObject("eDAirEnd").transform.SetParent(model.transform);
-            return go.AddComponent<EntityStateMachine>();
+            var go = UnityEngine.Object.Instantiate(BodyCatalog.allBodyPrefabs.Single(b => b.name == "DancerBody"), new Vector3(100, 0, 0), Quaternion.identity);
+            made.Add(go);
+            go.GetComponent<InputBankTest>().aimDirection = aim;
+            return go.GetComponent<EntityStateMachine>();
         }
 
         static void StepWhile(Func<bool> condition)

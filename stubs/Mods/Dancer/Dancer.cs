@@ -1,7 +1,8 @@
 // Stand-in for the Dancer mod (assembly Dancer): only what SELVAREN's DancerTweaks and its twirl
-// state name. The plug-in registers the "RibbonDebuff" buff, makes its effects, adds its special
-// skill and grants a barrier for hits on ribboned bodies; a ribbon ribbons the body it starts on;
-// the alt dash clamps the aim's pitch; the M1 jabs hold the body still while they attack.
+// state name. The plug-in registers the "RibbonDebuff" buff, makes its effects and its body
+// prefab (added to the game's bodies), adds its special skill and grants a barrier for hits on
+// ribboned bodies; a ribbon ribbons the body it starts on; the alt dash clamps the aim's pitch;
+// the M1 jabs hold the body still while they attack.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -9,6 +10,7 @@ using System.Runtime.CompilerServices;
 using BepInEx;
 using BepInEx.Configuration;
 using EntityStates;
+using KinematicCharacterController;
 using R2API;
 using RoR2;
 using RoR2.Skills;
@@ -35,9 +37,35 @@ namespace Dancer
             var special = ScriptableObject.CreateInstance<SkillDef>();
             special.skillDescriptionToken = "DANCER_SPECIAL_DESCRIPTION";
             LanguageAPI.Add(special.skillDescriptionToken, "Throw a ribbon.");
-            Modules.Skills.AddSpecialSkill(new GameObject("DancerBody"), special);
+            Modules.Skills.AddSpecialSkill(BodyPrefab(), special);
 
             On.RoR2.HealthComponent.TakeDamage += HealthComponent_TakeDamage;
+        }
+
+        // The body the game spawns a Dancer from: what its states and its special use.
+        static GameObject BodyPrefab()
+        {
+            var body = new GameObject("DancerBody");
+            body.AddComponent<CharacterBody>();
+            body.AddComponent<TeamComponent>().teamIndex = TeamIndex.Player;
+            body.AddComponent<HurtBox>().healthComponent = body.AddComponent<HealthComponent>();
+            body.AddComponent<CharacterMotor>();
+            body.AddComponent<KinematicCharacterMotor>();
+            body.AddComponent<InputBankTest>();
+            var model = new GameObject("mdlDancer");
+            model.transform.SetParent(body.transform);
+            var locator = body.AddComponent<ModelLocator>();
+            locator.modelTransform = locator.modelBaseTransform = model.transform;
+            var box = new GameObject("DownAirGroundBox");
+            box.transform.SetParent(model.transform);
+            box.transform.localScale = new Vector3(10, 10, 10);
+            var group = model.AddComponent<HitBoxGroup>();
+            group.groupName = "DownAirGround";
+            group.hitBoxes = new[] { box.AddComponent<HitBox>() };
+            new GameObject("eDAirEnd").transform.SetParent(model.transform);
+            body.AddComponent<EntityStateMachine>();
+            ContentAddition.AddBody(body);
+            return body;
         }
 
         // A hit on a ribboned body gives the attacker a barrier of a share of its maximum health.
