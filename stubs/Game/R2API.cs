@@ -1,7 +1,7 @@
 // Small working replacement for R2API, the content API mods use: ContentAddition (registers buffs,
-// entity states, bodies and effects with the stand-in game's catalogues), DamageAPI (modded damage types as
-// bits in DamageTypeCombo.r2api_moddedDamageTypes), LanguageAPI (strings and overlays kept by
-// RoR2.Language), PrefabAPI (named clones) and NetworkingAPI (messages to clients).
+// entity states, bodies and effects with the stand-in game's catalogues), DamageAPI (modded damage
+// types as bits in DamageTypeCombo.r2api_moddedDamageTypes), LanguageAPI (strings and overlays kept
+// by RoR2.Language), PrefabAPI (named clones) and NetworkingAPI (messages to clients).
 using System;
 using System.Collections.Generic;
 using RoR2;

@@ -83,6 +83,7 @@ namespace UnityEngine
         {
             var c = (Component)Activator.CreateInstance(type);
             Attach(c);
+            if (c is MonoBehaviour mb) Host.Register(mb);
             return c;
         }
 
@@ -90,7 +91,6 @@ namespace UnityEngine
         {
             c.gameObject = this;
             components.Add(c);
-            if (c is MonoBehaviour mb) Host.Register(mb);
         }
 
         public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
@@ -148,8 +148,7 @@ namespace UnityEngine
                 var cc = comp.CloneComponent();
                 map[comp] = cc;
                 if (cc is Transform t) clone.transform = t;
-                cc.gameObject = clone;
-                clone.components.Add(cc);
+                clone.Attach(cc);
             }
             clone.transform.parent = null;
             clone.transform.children = new List<Transform>();
