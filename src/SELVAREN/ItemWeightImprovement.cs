@@ -79,7 +79,7 @@ namespace SELVAREN
             WeightedSelection<PickupIndex> dropChoice = new WeightedSelection<PickupIndex>();
 
 
-            // The tier is taken from the first entry, so an empty tier list throws here.
+            // The tier is taken from the first entry; empty tiers carry no weight, so none is rolled.
             float weightMult = GetSameTypeWeightMultiplier(GetTierForSelection(tierChoice), inventory);
 
             foreach (var item in tierChoice)
@@ -123,6 +123,14 @@ namespace SELVAREN
 
             TierSelection.AddChoice(new List<PickupIndex>(), table.voidTier3Weight);
             AddToSelection(Run.instance.availableVoidTier3DropList, ref TierSelection.choices[TierSelection.Count - 1].value, table);
+
+            for (int i = 0; i < TierSelection.Count; i++)
+            {
+                if (TierSelection.choices[i].value.Count == 0)
+                {
+                    TierSelection.ModifyChoiceWeight(i, 0f);
+                }
+            }
         }
 
         /// <summary>

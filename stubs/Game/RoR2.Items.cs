@@ -135,6 +135,12 @@ namespace RoR2
             totalWeight += weight;
         }
 
+        public void ModifyChoiceWeight(int choiceIndex, float newWeight)
+        {
+            totalWeight += newWeight - choices[choiceIndex].weight;
+            choices[choiceIndex].weight = newWeight;
+        }
+
         public void Clear()
         {
             Count = 0;

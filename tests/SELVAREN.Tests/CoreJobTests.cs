@@ -198,6 +198,9 @@ namespace SELVAREN.Tests
             var required = Table();
             required.requiredItemTags = new[] { ItemTag.Healing };
             Assert.All(OpenChest(required, 20), d => Assert.Equal(1, d));
+            // Tier 2 holds no Healing item, so its weight is never rolled.
+            required.tier2Weight = 1f;
+            Assert.All(OpenChest(required, 20), d => Assert.Equal(1, d));
             var banned = Table();
             banned.bannedItemTags = new[] { ItemTag.Damage };
             Assert.Equal(new[] { 1, 3 }, OpenChest(banned, 40).Distinct().OrderBy(v => v));
