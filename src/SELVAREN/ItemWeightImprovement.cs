@@ -44,7 +44,7 @@ namespace SELVAREN
                         {
                             // The pickup is set before orig runs, so the chest opens with the
                             // rerolled drop.
-                            chest.currentPickup = RollModifiedDrop(chest.dropTable as BasicPickupDropTable, activator.GetComponent<RoR2.CharacterBody>());
+                            chest.currentPickup = RollModifiedDrop(bptable, activator.GetComponent<RoR2.CharacterBody>());
                         }
                     }
                 }
@@ -172,25 +172,25 @@ namespace SELVAREN
 
         public void AddToSelection(List<PickupIndex> indices, ref List<PickupIndex> selection, BasicPickupDropTable table)
         {
-            ForClosure c;
+            TagFilter c;
             c.table = table;
             foreach (var index in indices)
             {
-                // With no required or banned tags every index is kept, and otherwise Decider
-                // filters them.
-                if (!Internal(ref c) || Decider(index, ref c))
+                // With no required or banned tags every index is kept, and otherwise
+                // PassesTagFilter filters them.
+                if (!FiltersByTags(ref c) || PassesTagFilter(index, ref c))
                 {
                     selection.Add(index);
                 }
             }
         }
 
-        struct ForClosure
+        struct TagFilter
         {
             public BasicPickupDropTable table;
         }
 
-        static bool Internal(ref ForClosure c)
+        static bool FiltersByTags(ref TagFilter c)
         {
             if (c.table.requiredItemTags.Length == 0)
             {
@@ -202,7 +202,7 @@ namespace SELVAREN
             return true;
         }
 
-        static bool Decider(PickupIndex index, ref ForClosure c)
+        static bool PassesTagFilter(PickupIndex index, ref TagFilter c)
         {
             var pickupDef = PickupCatalog.GetPickupDef(index);
             if (pickupDef.itemIndex != ItemIndex.None)
