@@ -34,7 +34,7 @@ namespace SELVAREN
             On.EntityStates.BeetleMonster.HeadbuttState.OnEnter += HandleBeetleJump;
             On.EntityStates.BeetleMonster.HeadbuttState.FixedUpdate += HandleBeetleHitbox;
 
-            var beetleQueen = Utils.Assets.GameObject.BeetleMaster;
+            var beetleMaster = Utils.Assets.GameObject.BeetleMaster;
             var skillDef = Utils.Assets.SkillDef.BeetleBodyHeadbutt;
             // Cooldown starts only once the skill ends, so the two-second recharge is counted from
             // landing, not from the start of the leap.
@@ -42,8 +42,8 @@ namespace SELVAREN
             skillDef.beginSkillCooldownOnSkillEnd = true;
             // Primary drivers may now pick the headbutt from up to 50 units away and aim at the
             // move target, which is what lets the leap close distance.
-            var fdrivers = beetleQueen.GetComponents<AISkillDriver>().Where(x => x.skillSlot == SkillSlot.Primary).ToArray();
-            foreach (var driver in fdrivers)
+            var primaryDrivers = beetleMaster.GetComponents<AISkillDriver>().Where(x => x.skillSlot == SkillSlot.Primary).ToArray();
+            foreach (var driver in primaryDrivers)
             {
                 driver.maxDistance = 50f;
                 driver.aimType = AISkillDriver.AimType.AtMoveTarget;
@@ -89,7 +89,7 @@ namespace SELVAREN
             var charMaster = self.characterBody.master;
             var ai = charMaster.GetComponent<BaseAI>();
 
-            if ((bool)ai.currentEnemy.gameObject)
+            if (ai.currentEnemy.gameObject)
             {
                 // Leap speed follows target distance, held between 15 and 45.
                 forwardVel = Mathf.Clamp(Vector3.Distance(self.transform.position, ai.currentEnemy.gameObject.transform.position), 15f, 45f);
