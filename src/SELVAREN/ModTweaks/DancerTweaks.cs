@@ -103,9 +103,9 @@ namespace SELVAREN.ModTweaks {
                     c.EmitDelegate<Action<EntityState>>((self) => {
                         // Keeps the model facing the aimed direction for the dash. SpinDashEnd
                         // removes the component, and it also removes itself after its own timer.
-                        var a = self.gameObject.AddComponent<DancerSpinModifier>();
-                        a.aimDirection = self.inputBank.aimDirection.normalized;
-                        a.modelTransform = self.modelLocator.modelBaseTransform;
+                        var modifier = self.gameObject.AddComponent<DancerSpinModifier>();
+                        modifier.aimDirection = self.inputBank.aimDirection.normalized;
+                        modifier.modelTransform = self.modelLocator.modelBaseTransform;
                     });
                 });
 
@@ -144,10 +144,10 @@ namespace SELVAREN.ModTweaks {
                     c.GetComponentInChildren<ParticleSystemRenderer>().sharedMaterial = global::SELVAREN.Utils.Assets.Material.matVoidRaidCrabTripleBeam2;
 
 
-                    var sex = c.GetComponentInChildren<ParticleSystem>().main;
+                    var main = c.GetComponentInChildren<ParticleSystem>().main;
                     // Hierarchy scaling lets the larger eDAirEnd scale set in DancerSpecialRework
                     // enlarge the particles too.
-                    sex.scalingMode = ParticleSystemScalingMode.Hierarchy;
+                    main.scalingMode = ParticleSystemScalingMode.Hierarchy;
                     ContentAddition.AddEffect(c);
 
 
@@ -171,25 +171,25 @@ namespace SELVAREN.ModTweaks {
                     if (report.victimBody && report.victimBody.HasBuff(bdRibbon) && report.damageDealt > 1f) {
                         // Pulls only ribboned allies of the victim that are 4 to 50 units away.
                         // Closer bodies are left alone so they do not jitter into the victim.
-                        var l = CharacterBody.instancesList.Where(new Func<CharacterBody, bool>((jc) => {
-                            if (jc.teamComponent.teamIndex != report.victimBody.teamComponent.teamIndex || !jc.HasBuff(bdRibbon) || jc == report.victimBody) return false;
-                            if (Vector3.Distance(jc.corePosition, report.victimBody.corePosition) > 50f) return false;
-                            if (Vector3.Distance(jc.corePosition, report.victimBody.corePosition) < 4f) return false;
+                        var targets = CharacterBody.instancesList.Where(new Func<CharacterBody, bool>((body) => {
+                            if (body.teamComponent.teamIndex != report.victimBody.teamComponent.teamIndex || !body.HasBuff(bdRibbon) || body == report.victimBody) return false;
+                            if (Vector3.Distance(body.corePosition, report.victimBody.corePosition) > 50f) return false;
+                            if (Vector3.Distance(body.corePosition, report.victimBody.corePosition) < 4f) return false;
                             return true;
                         })).ToList();
 
-                        foreach (var ball in l) {
-                            Vector3 norm = (report.victimBody.corePosition - ball.corePosition).normalized;
-                            if (ball.characterMotor && !ball.isBoss) {
-                                if (ball.characterMotor.Motor) {
-                                    ball.characterMotor.Motor.ForceUnground();
+                        foreach (var target in targets) {
+                            Vector3 norm = (report.victimBody.corePosition - target.corePosition).normalized;
+                            if (target.characterMotor && !target.isBoss) {
+                                if (target.characterMotor.Motor) {
+                                    target.characterMotor.Motor.ForceUnground();
                                 }
                                 // The impulse scales with mass, so every body gets the same
                                 // velocity change: 7 times 0.5, which is 3.5. Ungrounding first
                                 // keeps ground friction from cancelling the pull.
-                                ball.characterMotor.ApplyForce(norm * 7f * ball.characterMotor.mass * 0.5f, false, false);
-                            } else if (ball.rigidbody && !ball.isBoss) {
-                                ball.rigidbody.AddForce(norm * 7f, ForceMode.Acceleration);
+                                target.characterMotor.ApplyForce(norm * 7f * target.characterMotor.mass * 0.5f, false, false);
+                            } else if (target.rigidbody && !target.isBoss) {
+                                target.rigidbody.AddForce(norm * 7f, ForceMode.Acceleration);
                             }
                         }
                     }
@@ -414,11 +414,11 @@ namespace SELVAREN.ModTweaks {
                                 if(hurtbox.healthComponent && !alreadySpawnedRibbon.Contains(hurtbox.healthComponent)) {
                                     UnityEngine.GameObject g = UnityEngine.Object.Instantiate(ribbonController.Value, hurtbox.transform.position, Quaternion.identity);
 
-                                    Component spinner = g.GetComponent(RibbonController);
+                                    Component controller = g.GetComponent(RibbonController);
                                     // RibbonController holds one instance at a time, so the fields
                                     // are set, StartRibbon is called, and then the instance is
                                     // cleared before the next target.
-                                    RibbonController.SetInstance(spinner);
+                                    RibbonController.SetInstance(controller);
 
                                     RibbonController["timer"] = 7f;
                                     RibbonController["inflictorRoot"] = gameObject;
