@@ -33,33 +33,31 @@ namespace SELVAREN.TweakHelpers
             int dx = (newSize - originalWidth) / 2;
             int dy = (newSize - originalHeight) / 2;
 
-            var x = t;
+            var square = t;
             if (originalWidth != originalHeight)
             {
-                x = new Texture2D(newSize, newSize, t.format, false);
+                square = new Texture2D(newSize, newSize, t.format, false);
 
                 // Fill with transparent pixels
                 Color transparent = new Color(0, 0, 0, 0); // RGBA
                 for (int yTemp = 0; yTemp < newSize; yTemp++)
                 {
                     for (int xTemp = 0; xTemp < newSize; xTemp++)
-                        x.SetPixel(xTemp, yTemp, transparent);
+                        square.SetPixel(xTemp, yTemp, transparent);
                 }
 
                 // Copy original texture into center
                 for (int yTemp = 0; yTemp < originalHeight; yTemp++)
                 {
                     for (int xTemp = 0; xTemp < originalWidth; xTemp++)
-                        x.SetPixel(xTemp + dx, yTemp + dy, t.GetPixel(xTemp, yTemp));
+                        square.SetPixel(xTemp + dx, yTemp + dy, t.GetPixel(xTemp, yTemp));
                 }
                 
-                x.Apply(false, false);
+                square.Apply(false, false);
             }
             
             // 100 pixels per unit and a centred pivot. The sprite covers the whole square texture.
-            Sprite spr = Sprite.Create(x, new Rect(0, 0, x.width, x.height), new Vector2(0.5f, 0.5f), 100, 0, SpriteMeshType.FullRect);
-
-            return spr;
+            return Sprite.Create(square, new Rect(0, 0, square.width, square.height), new Vector2(0.5f, 0.5f), 100, 0, SpriteMeshType.FullRect);
         }
 	}
 }
