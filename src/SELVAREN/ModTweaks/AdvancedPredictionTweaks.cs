@@ -33,7 +33,7 @@ namespace SELVAREN.ModTweaks
                 inferno = SELVAREN.Bind("Mod Changes :: Advanced Prediction :: Scaling", "Inferno Strength", "The prediction strength on Inferno and all similar difficulties", 80.0f);
 
                 Type type = x.GetType("AdvancedPrediction.Prediction.PredictionUtils");
-                ILHook t = new ILHook(type.GetMethod("GetRay", SELVAREN.FLAGS), il =>
+                new ILHook(type.GetMethod("GetRay", SELVAREN.FLAGS), il =>
                 {
                     ILCursor c = new ILCursor(il);
                     // Puts the cursor just after the first "0.01f * x" in GetRay, so the delegate

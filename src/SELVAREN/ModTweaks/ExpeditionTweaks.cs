@@ -11,13 +11,13 @@ namespace SELVAREN.ModTweaks {
                 // Makes both the achievement and its nested tracker return immediately on install
                 // and uninstall, so the tracker never subscribes to events or unsubscribes from
                 // them.
-                _ = new global:: SELVAREN.TweakHelpers.MethodPatch(x, "ExpeditionDemo.HeatcoreAchievement", "OnInstall",
+                new MethodPatch(x, "ExpeditionDemo.HeatcoreAchievement", "OnInstall",
                     new ValueData(), Operation.Return);
-                _ = new global:: SELVAREN.TweakHelpers.MethodPatch(x, "ExpeditionDemo.HeatcoreAchievement", "OnUninstall",
+                new MethodPatch(x, "ExpeditionDemo.HeatcoreAchievement", "OnUninstall",
                     new ValueData(), Operation.Return);
-                _ = new global:: SELVAREN.TweakHelpers.MethodPatch(x, "ExpeditionDemo.HeatcoreAchievement/HeatcoreAchievementTracker", "OnInstall",
+                new MethodPatch(x, "ExpeditionDemo.HeatcoreAchievement/HeatcoreAchievementTracker", "OnInstall",
                     new ValueData(), Operation.Return);
-                _ = new global:: SELVAREN.TweakHelpers.MethodPatch(x, "ExpeditionDemo.HeatcoreAchievement/HeatcoreAchievementTracker", "OnUninstall",
+                new MethodPatch(x, "ExpeditionDemo.HeatcoreAchievement/HeatcoreAchievementTracker", "OnUninstall",
                     new ValueData(), Operation.Return);
             }
         }
